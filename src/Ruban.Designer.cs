@@ -213,6 +213,7 @@ namespace SyvoVex
                         {
                             string adresseIndex = System.Configuration.ConfigurationManager.AppSettings["adresseServeur"];
                             fenSansPJ = new fenMainSansPJ(adresseIndex + "/index.php?cle=" + keyMail + "&mailExpediteur=outlook", 0, doc.cleGenerer);
+                            fenSansPJ.Show();
                         }
                         else
                         {
