@@ -44,6 +44,7 @@ namespace SyvoVex.Tests
                 Assert.Equal("fenOCrPJ", Importer(serveur, 2, Piece("devis.pdf", 300), Piece("note.txt", 5), Piece("logo.png", 10)));
 
                 var document = serveur.Base()["documents"][0];
+                Assert.Equal("Jean Dupont <jean@exemple.fr>", document["adrExpediteur"]);
                 var pieces = ((object[])serveur.Base()["pj"]).Cast<dynamic>().ToArray();
                 Assert.Equal(new[] { "devis.pdf", "note.txt" }, pieces.Select(p => (string)p["lblFichier"]).OrderBy(n => n));
                 foreach (var piece in pieces)
@@ -88,6 +89,8 @@ namespace SyvoVex.Tests
             string[] pieces = (string[])Complement.Donnee(2);
 
             var mail = new MailItem { Subject = "Devis été", Body = "Total = 3 + 4\r\nReçu", SenderName = "Jean Dupont", SenderEmailAddress = "jean@exemple.fr" };
+            // With attachments, the sender is an Exchange one: its address is looked up through Outlook
+            if (pieces.Length > 0) mail.SenderEmailType = "EX";
             mail.HTMLBody = "<p>Total = 3 + 4</p><p>Reçu</p>";
             mail.Recipients.Add("Marie Curie", "marie@exemple.fr", OlMailRecipientType.olTo);
             mail.Recipients.Add("Paul Durand", "paul@exemple.fr", OlMailRecipientType.olCC);
