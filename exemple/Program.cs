@@ -36,7 +36,7 @@ namespace Exemple
 
             MailItem mail = CreerMail(args);
             Inspector inspecteur = new Inspector(mail);
-            ruban.PerformLoad(inspecteur);
+            ruban.PerformLoad();
 
             Form fenetre = new Form { Text = "Inspecteur : " + mail.Subject, Width = 600, Height = 400 };
             var boutons = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 35 };

@@ -97,14 +97,14 @@ namespace SyvoVex.Tests
             return domaine;
         }
 
-        // In the add-in's domain: what the host does at start, then the ribbon's Load in that window
-        public static RibbonButton Demarrer(object fenetre)
+        // In the add-in's domain: what the host does at start, then the ribbon's Load
+        public static RibbonButton Demarrer()
         {
             // Outlook's thread, where the add-in's web requests complete
             SynchronizationContext.SetSynchronizationContext(new WindowsFormsSynchronizationContext());
             var addIn = new ThisAddIn(new Microsoft.Office.Tools.Outlook.Factory(), new Microsoft.Office.Interop.Outlook.Application());
             RibbonBase ruban = addIn.GetRibbons()[0];
-            ruban.PerformLoad(fenetre);
+            ruban.PerformLoad();
             return (RibbonButton)ruban.Tabs[0].Groups[0].Items[0];
         }
 

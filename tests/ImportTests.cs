@@ -102,7 +102,7 @@ namespace SyvoVex.Tests
             }
 
             var inspecteur = new Inspector(mail);
-            Complement.Demarrer(inspecteur).PerformClick(inspecteur);
+            Complement.Demarrer().PerformClick(inspecteur);
             Serveur.Attendre(() => serveur.Compter("GET /index.php?cle=") == 1 && serveur.Compter("/ajoutDocument.php") == 1
                 && serveur.Compter("/upload.php") == 2 + piecesAttendues && serveur.Compter("/ajoutDocumentPJOutlook.php") == piecesAttendues);
             Serveur.Attendre(() => false, 1);

@@ -31,7 +31,7 @@ namespace SyvoVex.Tests
 
         static void Configurer()
         {
-            Complement.Demarrer(null).PerformClick(null);
+            Complement.Demarrer().PerformClick(null);
             Form fenetre = Application.OpenForms.Cast<Form>().Single(f => f is fenParametrage);
             fenetre.Controls["txtAdresseServeur"].Text = (string)Complement.Donnee(0);
             fenetre.Controls["txtNomUser"].Text = "Claire";

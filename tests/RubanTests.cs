@@ -22,7 +22,7 @@ namespace SyvoVex.Tests
 
         static void LireLibelle()
         {
-            AppDomain.CurrentDomain.SetData("libelle", Complement.Demarrer(null).Label);
+            AppDomain.CurrentDomain.SetData("libelle", Complement.Demarrer().Label);
         }
     }
 }

@@ -7,11 +7,11 @@ using System.Linq;
 
 namespace Microsoft.Office.Interop.Outlook
 {
-    public enum OlBodyFormat { olFormatUnspecified = 0, olFormatPlain = 1, olFormatHTML = 2, olFormatRichText = 3 }
+    public enum OlBodyFormat { olFormatHTML = 2 }
 
-    public enum OlSaveAsType { olTXT = 0, olMSG = 3, olDoc = 4 }
+    public enum OlSaveAsType { olMSG = 3, olDoc = 4 }
 
-    public enum OlMailRecipientType { olOriginator = 0, olTo = 1, olCC = 2, olBCC = 3 }
+    public enum OlMailRecipientType { olTo = 1, olCC = 2, olBCC = 3 }
 
     public class Application
     {
@@ -70,14 +70,12 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class Recipient
     {
-        internal const string SmtpAddress = "http://schemas.microsoft.com/mapi/proptag/0x39FE001E";
-
         public Recipient(string name, string smtp, OlMailRecipientType type)
         {
             Name = name;
             Type = type;
             AddressEntry = new AddressEntry(smtp);
-            PropertyAccessor = new PropertyAccessor(new KeyValuePair<string, object>(SmtpAddress, smtp));
+            PropertyAccessor = new PropertyAccessor(new KeyValuePair<string, object>("http://schemas.microsoft.com/mapi/proptag/0x39FE001E", smtp));
         }
 
         public string Name { get; private set; }
@@ -138,8 +136,6 @@ namespace Microsoft.Office.Interop.Outlook
             _liste.Add(attachment);
             return attachment;
         }
-
-        public int Count { get { return _liste.Count; } }
 
         public IEnumerator GetEnumerator() { return _liste.GetEnumerator(); }
     }

@@ -10,7 +10,7 @@ using Microsoft.Office.Tools.Ribbon;
 
 namespace Microsoft.Office.Core
 {
-    public enum RibbonControlSize { RibbonControlSizeRegular = 0, RibbonControlSizeLarge = 1 }
+    public enum RibbonControlSize { RibbonControlSizeLarge = 1 }
 }
 
 namespace Microsoft.Office.Tools
@@ -55,7 +55,7 @@ namespace Microsoft.Office.Tools.Outlook
 
 namespace Microsoft.Office.Tools.Ribbon
 {
-    public enum RibbonControlIdType { Custom = 0, Office = 1 }
+    public enum RibbonControlIdType { Office = 1 }
 
     public delegate void RibbonUIEventHandler(object sender, RibbonUIEventArgs e);
 
@@ -140,12 +140,10 @@ namespace Microsoft.Office.Tools.Ribbon
         public string Name { get; set; }
         public string RibbonType { get; set; }
         public IList<RibbonTab> Tabs { get { return _tabs; } }
-        public object Context { get; private set; }
         public event RibbonUIEventHandler Load;
 
-        public void PerformLoad(object context)
+        public void PerformLoad()
         {
-            Context = context;
             if (Load != null) Load(this, new RibbonUIEventArgs());
         }
     }
