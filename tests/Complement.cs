@@ -80,7 +80,7 @@ namespace SyvoVex.Tests
                 .Replace("http://localhost:8080", serveur.Adresse);
             if (configure)
                 texte = texte.Replace("http://adresse-du-serveur", serveur.Adresse).Replace("\"nomUser\" value=\"\"", "\"nomUser\" value=\"Claire\"");
-            string fichier = Path.Combine(serveur.Donnees + ".config");
+            string fichier = serveur.Donnees + ".config";
             File.WriteAllText(fichier, texte);
             return fichier;
         }

@@ -43,9 +43,10 @@ namespace SyvoVex.Tests
             {
                 Assert.Equal("fenOCrPJ", Importer(serveur, 2, Piece("devis.pdf", 300), Piece("note.txt", 5), Piece("logo.png", 10)));
 
-                var document = serveur.Base()["documents"][0];
+                var donnees = serveur.Base();
+                var document = donnees["documents"][0];
                 Assert.Equal("Jean Dupont <jean@exemple.fr>", document["adrExpediteur"]);
-                var pieces = ((object[])serveur.Base()["pj"]).Cast<dynamic>().ToArray();
+                var pieces = ((object[])donnees["pj"]).Cast<dynamic>().ToArray();
                 Assert.Equal(new[] { "devis.pdf", "note.txt" }, pieces.Select(p => (string)p["lblFichier"]).OrderBy(n => n));
                 foreach (var piece in pieces)
                 {
