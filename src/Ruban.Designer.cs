@@ -135,6 +135,7 @@ namespace SyvoVex
                         }
                         catch (Exception ex)
                         {
+                            docMail.fileStream.Close();
                             System.Windows.Forms.MessageBox.Show(ex.Message);
                         }
 
@@ -157,6 +158,7 @@ namespace SyvoVex
                         }
                         catch (Exception ex)
                         {
+                            doc.fileStream.Close();
                             System.Windows.Forms.MessageBox.Show(ex.Message);
                         }
 
@@ -172,7 +174,7 @@ namespace SyvoVex
                         String destinatairePrincipForDB = GetSMTPAddressForRecipientsPrincip(myEmail);
                         String destinataireCopieForDB = GetSMTPAddressForRecipientsCopie(myEmail);
 
-                        Microsoft.Office.Interop.Outlook.Recipient premierDestinataire = myEmail.Recipients[1];
+                        Microsoft.Office.Interop.Outlook.Recipient premierDestinataire = myEmail.Recipients.Count > 0 ? myEmail.Recipients[1] : null;
 
                         string adresseServeur = System.Configuration.ConfigurationManager.AppSettings["adresseServeur"];
                         string nomUser = System.Configuration.ConfigurationManager.AppSettings["nomUser"];
@@ -201,7 +203,7 @@ namespace SyvoVex
                             string cidPJ = attachment.PropertyAccessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x3713001E");
 
 
-                            if ((idPJ != null) && (idPJ.Equals("")) || (!myEmail.HTMLBody.Contains(idPJ)))
+                            if ((idPJ == null) || (idPJ.Equals("")) || (!myEmail.HTMLBody.Contains(idPJ)))
                             {
                                 compteurPJ++;
                             }
@@ -315,6 +317,7 @@ namespace SyvoVex
             catch (Exception ge)
             {
                 id = 0;
+                System.Windows.Forms.MessageBox.Show(response);
             }
             if (id > 0)
             {
@@ -331,7 +334,7 @@ namespace SyvoVex
                     string idPJ = attachment.PropertyAccessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x3712001E");
                     string cidPJ = attachment.PropertyAccessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x3713001E");
 
-                    if ((idPJ != null) && (idPJ.Equals("")) || (!mail2.HTMLBody.Contains(idPJ)))
+                    if ((idPJ == null) || (idPJ.Equals("")) || (!mail2.HTMLBody.Contains(idPJ)))
                     {
                         valPJ++;
 

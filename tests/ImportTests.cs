@@ -93,8 +93,12 @@ namespace SyvoVex.Tests
             // With attachments, the sender is an Exchange one: its address is looked up through Outlook
             if (pieces.Length > 0) mail.SenderEmailType = "EX";
             mail.HTMLBody = "<p>Total = 3 + 4</p><p>Reçu</p>";
-            mail.Recipients.Add("Marie Curie", "marie@exemple.fr", OlMailRecipientType.olTo);
-            mail.Recipients.Add("Paul Durand", "paul@exemple.fr", OlMailRecipientType.olCC);
+            // Without attachments, the mail has recipients; with them, it came as a blind copy
+            if (pieces.Length == 0)
+            {
+                mail.Recipients.Add("Marie Curie", "marie@exemple.fr", OlMailRecipientType.olTo);
+                mail.Recipients.Add("Paul Durand", "paul@exemple.fr", OlMailRecipientType.olCC);
+            }
             foreach (string piece in pieces.Take(2)) mail.Attachments.Add(piece);
             if (pieces.Length == 3)
             {
@@ -102,6 +106,9 @@ namespace SyvoVex.Tests
                 mail.HTMLBody += "<img src=\"cid:logo.png@01\">";
             }
 
+            // Closes the message boxes the add-in shows, as a user would
+            var minuterie = new Timer { Interval = 100, Enabled = true };
+            minuterie.Tick += (s, e) => { foreach (Form boite in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToArray()) boite.Close(); };
             var inspecteur = new Inspector(mail);
             Complement.Demarrer().PerformClick(inspecteur);
             Serveur.Attendre(() => serveur.Compter("GET /index.php?cle=") == 1 && serveur.Compter("/ajoutDocument.php") == 1

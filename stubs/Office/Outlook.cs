@@ -88,6 +88,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly List<Recipient> _liste = new List<Recipient>();
 
+        public int Count { get { return _liste.Count; } }
         public Recipient this[int index] { get { return _liste[index - 1]; } }
 
         public Recipient Add(string name, string smtp, OlMailRecipientType type)
@@ -110,7 +111,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly byte[] _contenu;
 
-        // contentId: the "cid:" an HTML body refers to for an inline image, "" for a plain attachment.
+        // contentId: the "cid:" an HTML body refers to for an inline image, null for a plain attachment.
         public Attachment(string source, string contentId)
         {
             FileName = Path.GetFileName(source);
@@ -130,7 +131,7 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly List<Attachment> _liste = new List<Attachment>();
 
-        public Attachment Add(string source, string contentId = "")
+        public Attachment Add(string source, string contentId = null)
         {
             var attachment = new Attachment(source, contentId);
             _liste.Add(attachment);
