@@ -30,7 +30,7 @@ namespace SyvoVex
                     if (outlookInspector.CurrentItem is Microsoft.Office.Interop.Outlook.MailItem)
                     {
                         Microsoft.Office.Interop.Outlook.MailItem myEmail = outlookInspector.CurrentItem as Microsoft.Office.Interop.Outlook.MailItem;
-                        mail2 = myEmail;
+                        mailImporte = myEmail;
 
                         //PJ
                         piece = myEmail.Attachments;
@@ -41,9 +41,9 @@ namespace SyvoVex
                         try
                         {
                             contenuMail = myEmail.Body.Replace("\r", " ").Replace("é", "e").Replace("è", "e").Replace("’", " ").Replace("°", " ").Replace("â", "a").Replace("&", "et");
-                            string tr = myEmail.HTMLBody;
+                            string corpsHtml = myEmail.HTMLBody;
                         }
-                        catch (Exception gu)
+                        catch (Exception ex)
                         {
 
                         }
@@ -52,33 +52,33 @@ namespace SyvoVex
                         //Expediteur
                         try
                         {
-                            string tusdt = myEmail.SenderEmailAddress + " " + myEmail.SenderName.Replace("é", "e").Replace("è", "e");
+                            string expediteur = myEmail.SenderEmailAddress + " " + myEmail.SenderName.Replace("é", "e").Replace("è", "e");
                         }
-                        catch (Exception toi)
+                        catch (Exception ex)
                         {
 
                         }
 
                         //Destinataire
-                        string destinataire = "", destinataireCash = "";
+                        string destinataire = "", destinataireCache = "";
 
                         try
                         {
                             destinataire = destinataire + myEmail.To + " ";
                         }
-                        catch (Exception gds)
+                        catch (Exception ex)
                         { }
                         try
                         {
                             destinataire = destinataire + myEmail.CC + " ";
                         }
-                        catch (Exception gds)
+                        catch (Exception ex)
                         { }
                         try
                         {
-                            destinataireCash = destinataireCash + myEmail.BCC + " ";
+                            destinataireCache = destinataireCache + myEmail.BCC + " ";
                         }
-                        catch (Exception gds)
+                        catch (Exception ex)
                         { }
 
                         //Objet
@@ -96,9 +96,9 @@ namespace SyvoVex
 
 
                         string strTempCurrentDir = System.IO.Path.GetTempPath();
-                        string keymail = DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_" + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + DateTime.Now.Millisecond + "_mail";
+                        string keyFichierMail = DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_" + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + DateTime.Now.Millisecond + "_mail";
                         myEmail.SaveAs(strTempCurrentDir + "mail.doc", Microsoft.Office.Interop.Outlook.OlSaveAsType.olDoc);
-                        myEmail.SaveAs(System.IO.Path.GetTempPath() + keymail + ".msg", Microsoft.Office.Interop.Outlook.OlSaveAsType.olMSG);
+                        myEmail.SaveAs(System.IO.Path.GetTempPath() + keyFichierMail + ".msg", Microsoft.Office.Interop.Outlook.OlSaveAsType.olMSG);
 
                         DocClass doc = new DocClass();
 
@@ -115,18 +115,18 @@ namespace SyvoVex
                         }
 
                         //Creation du mail .msg
-                        System.IO.FileInfo mailMsg = new System.IO.FileInfo(System.IO.Path.GetTempPath() + keymail + ".msg");
+                        System.IO.FileInfo mailMsg = new System.IO.FileInfo(System.IO.Path.GetTempPath() + keyFichierMail + ".msg");
 
 
                         DocClass docMail = new DocClass();
                         docMail.dossier = DateTime.Now.Year + "/" + mois + "/";
                         docMail.fileStream = mailMsg.OpenRead();
                         docMail.tailleTotal = (int)mailMsg.Length;
-                        docMail.fileName = keymail + mailMsg.Extension;
+                        docMail.fileName = keyFichierMail + mailMsg.Extension;
                         docMail.extension = "MAIL";        // Extension du document pour pouvoir le visualiser
                         docMail.sujetMail = "";
                         docMail.textMail = "";
-                        docMail.cleGenerer = keymail + mailMsg.Extension;
+                        docMail.cleGenerer = keyFichierMail + mailMsg.Extension;
 
                         try
                         {
@@ -149,7 +149,7 @@ namespace SyvoVex
                         doc.extension = "MAIL";        // Extension du document pour pouvoir le visualiser
                         doc.sujetMail = (objet).Replace("é", "e").Replace("è", "e");
                         doc.textMail = (contenuMail).Replace("é", "e").Replace("è", "e");
-                        doc.cleGenerer = keymail + mailFileInfo.Extension;
+                        doc.cleGenerer = keyFichierMail + mailFileInfo.Extension;
 
                         try
                         {
@@ -167,7 +167,7 @@ namespace SyvoVex
                         keyMail = DateTime.Now.Year + "_" + DateTime.Now.Month + "_" + DateTime.Now.Day + "_" + DateTime.Now.Hour + "_" + DateTime.Now.Minute + "_" + DateTime.Now.Second + "_" + DateTime.Now.Millisecond + "_mail";
 
                         string destinatairesFinaux = destinataire.Replace("é", "e").Replace("è", "e");
-                        string destinatairesCashFinaux = destinataireCash.Replace("é", "e").Replace("è", "e");
+                        string destinatairesCacheFinaux = destinataireCache.Replace("é", "e").Replace("è", "e");
                         string contenuMailFinal = contenuMail;
                         string expediteurFinal = myEmail.SenderName + " <" + GetSmtpAddress(myEmail) + ">";
 
@@ -219,8 +219,8 @@ namespace SyvoVex
                         }
                         else
                         {
-                            fenOCrPJ fenBis = new fenOCrPJ(System.Configuration.ConfigurationManager.AppSettings["adresseServeur"] + "/index.php?cle="+keyMail+"&mailExpediteur=outlook", compteurPJ, doc.cleGenerer);
-                            fenBis.Show();
+                            fenOCrPJ fenAvecPJ = new fenOCrPJ(System.Configuration.ConfigurationManager.AppSettings["adresseServeur"] + "/index.php?cle="+keyMail+"&mailExpediteur=outlook", compteurPJ, doc.cleGenerer);
+                            fenAvecPJ.Show();
                         }
                     }
                     else
@@ -314,7 +314,7 @@ namespace SyvoVex
             {
                 id = int.Parse(e.Response);
             }
-            catch (Exception ge)
+            catch (Exception ex)
             {
                 id = 0;
                 System.Windows.Forms.MessageBox.Show(response);
@@ -334,7 +334,7 @@ namespace SyvoVex
                     string idPJ = attachment.PropertyAccessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x3712001E");
                     string cidPJ = attachment.PropertyAccessor.GetProperty("http://schemas.microsoft.com/mapi/proptag/0x3713001E");
 
-                    if ((idPJ == null) || (idPJ.Equals("")) || (!mail2.HTMLBody.Contains(idPJ)))
+                    if ((idPJ == null) || (idPJ.Equals("")) || (!mailImporte.HTMLBody.Contains(idPJ)))
                     {
                         valPJ++;
 

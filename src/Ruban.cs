@@ -8,7 +8,7 @@ namespace SyvoVex
         internal Microsoft.Office.Tools.Ribbon.RibbonButton button1;
 
         private int compteurPJ;
-        private Microsoft.Office.Interop.Outlook.MailItem mail2;
+        private Microsoft.Office.Interop.Outlook.MailItem mailImporte;
         private Microsoft.Office.Interop.Outlook.Attachments piece;
         private string keyMail;
         private fenMainSansPJ fenSansPJ;

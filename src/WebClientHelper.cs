@@ -25,13 +25,13 @@ namespace SyvoVex
         public WebClientHelper(string url)
         {
            
-            Random _rand = new Random();
+            Random rand = new Random();
 
             _url = url;
             // Appends a random trick parameter to defeat caching: ?a=1 becomes ?a=1&trick=N;
             // without a query, ?trick=N is added.
-            if (_url.Contains("?")) _url = _url + "&trick=" + _rand.Next();
-            else _url = _url + "?trick=" + _rand.Next();
+            if (_url.Contains("?")) _url = _url + "&trick=" + rand.Next();
+            else _url = _url + "?trick=" + rand.Next();
         }
 
 
@@ -85,11 +85,11 @@ namespace SyvoVex
         public WebClientHelperConfig(string url)
         {
            
-            Random _rand = new Random();
+            Random rand = new Random();
 
             _url = url;
-            if (_url.Contains("?")) _url = _url + "&trick=" + _rand.Next();
-            else _url = _url + "?trick=" + _rand.Next();
+            if (_url.Contains("?")) _url = _url + "&trick=" + rand.Next();
+            else _url = _url + "?trick=" + rand.Next();
         }
 
 
