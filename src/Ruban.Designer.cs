@@ -43,7 +43,7 @@ namespace SyvoVex
                             contenuMail = myEmail.Body.Replace("\r", " ").Replace("é", "e").Replace("è", "e").Replace("’", " ").Replace("°", " ").Replace("â", "a").Replace("&", "et");
                             string corpsHtml = myEmail.HTMLBody;
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
 
                         }
@@ -54,7 +54,7 @@ namespace SyvoVex
                         {
                             string expediteur = myEmail.SenderEmailAddress + " " + myEmail.SenderName.Replace("é", "e").Replace("è", "e");
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         {
 
                         }
@@ -66,19 +66,19 @@ namespace SyvoVex
                         {
                             destinataire = destinataire + myEmail.To + " ";
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         { }
                         try
                         {
                             destinataire = destinataire + myEmail.CC + " ";
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         { }
                         try
                         {
                             destinataireCache = destinataireCache + myEmail.BCC + " ";
                         }
-                        catch (Exception ex)
+                        catch (Exception)
                         { }
 
                         //Objet
@@ -168,7 +168,6 @@ namespace SyvoVex
 
                         string destinatairesFinaux = destinataire.Replace("é", "e").Replace("è", "e");
                         string destinatairesCacheFinaux = destinataireCache.Replace("é", "e").Replace("è", "e");
-                        string contenuMailFinal = contenuMail;
                         string expediteurFinal = myEmail.SenderName + " <" + GetSmtpAddress(myEmail) + ">";
 
                         String destinatairePrincipForDB = GetSMTPAddressForRecipientsPrincip(myEmail);
@@ -183,7 +182,7 @@ namespace SyvoVex
                         new KeyValuePair<string, string>("lblDocument", doc.cleGenerer),
                         new KeyValuePair<string, string>("lblFichier", doc.fileName),
                         new KeyValuePair<string, string>("dossier", "/scan/" + DateTime.Now.Year + "/" + mois + "/"),
-                        new KeyValuePair<string, string>("contenu", contenuMailFinal.Replace("\n", "")),
+                        new KeyValuePair<string, string>("contenu", contenuMail.Replace("\n", "")),
                         new KeyValuePair<string, string>("keyMail", keyMail),
                         new KeyValuePair<string, string>("taille", doc.tailleTotal.ToString()),
                         new KeyValuePair<string, string>("extension", "MAIL"),
@@ -213,13 +212,12 @@ namespace SyvoVex
 
                         if (compteurPJ == 0)
                         {
-                            string adresseIndex = System.Configuration.ConfigurationManager.AppSettings["adresseServeur"];
-                            fenSansPJ = new fenMainSansPJ(adresseIndex + "/index.php?cle=" + keyMail + "&mailExpediteur=outlook", 0, doc.cleGenerer);
+                            fenSansPJ = new fenMainSansPJ(adresseServeur + "/index.php?cle=" + keyMail + "&mailExpediteur=outlook", 0, doc.cleGenerer);
                             fenSansPJ.Show();
                         }
                         else
                         {
-                            fenOCrPJ fenAvecPJ = new fenOCrPJ(System.Configuration.ConfigurationManager.AppSettings["adresseServeur"] + "/index.php?cle="+keyMail+"&mailExpediteur=outlook", compteurPJ, doc.cleGenerer);
+                            fenOCrPJ fenAvecPJ = new fenOCrPJ(adresseServeur + "/index.php?cle="+keyMail+"&mailExpediteur=outlook", compteurPJ, doc.cleGenerer);
                             fenAvecPJ.Show();
                         }
                     }
@@ -308,16 +306,15 @@ namespace SyvoVex
         /* Fonction permettant de gerer la reponse [AJOUT] */
         private void AddComplete(HttpResponseCompleteEventArgs e)
         {
-            string response = e.Response;
             int id = 0;
             try
             {
                 id = int.Parse(e.Response);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 id = 0;
-                System.Windows.Forms.MessageBox.Show(response);
+                System.Windows.Forms.MessageBox.Show(e.Response);
             }
             if (id > 0)
             {
@@ -395,7 +392,6 @@ namespace SyvoVex
 
         private void AddCompletePourPJ(HttpResponseCompleteEventArgs e)
         {
-            string response = e.Response;
         }
 
         protected override void Dispose(bool disposing)
